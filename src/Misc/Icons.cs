@@ -1,5 +1,3 @@
-using MaterialDesign;
-
 namespace MaterialDesign.Misc
 {
     public static class Icons
